@@ -1,0 +1,9 @@
+namespace Privozo.Xbox.Services.Authentication
+{
+	/// <summary>
+	/// Keeps the authenticated user.
+	/// </summary>
+	public class AuthenticatedUserRepository : IAuthenticatedUserRepository
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace Privozo.Xbox.Services.Cms
+{
+	/// <summary>
+	/// Provides episodes from the CMS.
+	/// </summary>
+	public class CmsEpisodeDataProvider : IEpisodeDataProvider
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace Privozo.Xbox.Services.Cms
+{
+	/// <summary>
+	/// Provides the user's invoices from the CMS.
+	/// </summary>
+	public class CmsInvoiceProvider : IInvoiceProvider
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace Privozo.Xbox.Services.Cms
+{
+	/// <summary>
+	/// Provides cast and crew members.
+	/// </summary>
+	public interface ICastAndCrewmemberDataProvider
+	{
+	}
+}

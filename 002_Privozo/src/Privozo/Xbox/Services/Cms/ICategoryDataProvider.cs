@@ -1,0 +1,9 @@
+namespace Privozo.Xbox.Services.Cms
+{
+	/// <summary>
+	/// Provides categories.
+	/// </summary>
+	public interface ICategoryDataProvider
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace Privozo.Xbox.Services.Cms
+{
+	/// <summary>
+	/// Provides the user's invoices.
+	/// </summary>
+	public interface IInvoiceProvider
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace Privozo.Xbox.Services.Cms
+{
+	/// <summary>
+	/// Provides Privozo content.
+	/// </summary>
+	public interface IPrivozoContentDataProvider
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace Privozo.Xbox.Services.Cms
+{
+	/// <summary>
+	/// Searches Privozo content.
+	/// </summary>
+	public interface IPrivozoSearchDataProvider
+	{
+	}
+}

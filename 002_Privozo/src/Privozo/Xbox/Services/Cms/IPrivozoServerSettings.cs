@@ -1,0 +1,9 @@
+namespace Privozo.Xbox.Services.Cms
+{
+	/// <summary>
+	/// The Privozo server's settings.
+	/// </summary>
+	public interface IPrivozoServerSettings
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace Privozo.Xbox.Services.Cms
+{
+	/// <summary>
+	/// Provides the user's watchlist.
+	/// </summary>
+	public interface IPrivozoWatchlistProvider
+	{
+	}
+}

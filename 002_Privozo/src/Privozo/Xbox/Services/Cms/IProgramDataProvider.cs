@@ -1,0 +1,9 @@
+namespace Privozo.Xbox.Services.Cms
+{
+	/// <summary>
+	/// Provides programs.
+	/// </summary>
+	public interface IProgramDataProvider
+	{
+	}
+}

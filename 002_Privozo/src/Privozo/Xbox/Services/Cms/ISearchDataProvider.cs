@@ -1,0 +1,9 @@
+namespace Privozo.Xbox.Services.Cms
+{
+	/// <summary>
+	/// Searches the content.
+	/// </summary>
+	public interface ISearchDataProvider
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace Privozo.Xbox.Services.Cms
+{
+	/// <summary>
+	/// The server's settings.
+	/// </summary>
+	public interface IServerSettings
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace Privozo.Xbox.Services.Cms
+{
+	/// <summary>
+	/// Provides videos.
+	/// </summary>
+	public interface IVideosDataProvider
+	{
+	}
+}

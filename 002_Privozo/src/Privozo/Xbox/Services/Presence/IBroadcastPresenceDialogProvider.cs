@@ -1,0 +1,9 @@
+namespace Privozo.Xbox.Services.Presence
+{
+	/// <summary>
+	/// Shows the broadcast presence dialog.
+	/// </summary>
+	public interface IBroadcastPresenceDialogProvider
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace Privozo.Xbox.Services.Presence
+{
+	/// <summary>
+	/// Shows Privozo's broadcast presence dialog.
+	/// </summary>
+	public class PrivozoBroadcastPresenceDialogProvider : IPrivozoBroadcastPresenceDialogProvider
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace Privozo.Xbox.Services.XboxAuthorization
+{
+	/// <summary>
+	/// Requests Xbox authorization tokens.
+	/// </summary>
+	public class XboxAuthTokenRequestMaker : IXboxAuthTokenRequestMaker
+	{
+	}
+}
