@@ -1,8 +1,6 @@
 using Microsoft.Advertising;
-using Microsoft.Advertising.Mobile.UI;
 using Microsoft.Xbox;
 using Microsoft.Xbox.Controls;
-using Microsoft.Xbox.Input.Kinect;
 using System;
 using System.Windows;
 using System.Windows.Controls;

@@ -1,3 +1,8 @@
+using System.Windows;
+using System.Windows.Controls;
+using GalaSoft.MvvmLight.Messaging;
+using Privozo.Xbox.Services.Messages;
+
 namespace Privozo.Xbox.Services.Navigation
 {
 	/// <summary>
@@ -6,10 +11,16 @@ namespace Privozo.Xbox.Services.Navigation
 	public class NavigationService : IAppService
 	{
 		/// <summary>
-		/// Starts the service; nothing in the app asks more of it yet.
+		/// From now on, each NavigateToMessage shows its page on the root frame.
 		/// </summary>
 		public void StartService()
 		{
+			Messenger.Default.Register<NavigateToMessage>(this, OnNavigateTo);
+		}
+
+		private void OnNavigateTo(NavigateToMessage message)
+		{
+			((Frame)Application.Current.RootVisual).Navigate(message.Page);
 		}
 	}
 }
