@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Xml.Serialization;
-using Privozo.Xbox.Models;
 
 namespace Privozo.Xbox.Models.Example
 {
