@@ -23,6 +23,7 @@ namespace Privozo.Tests
 
             Assert.Same(Messenger.Default, IoC.Get<IMessenger>());
             Assert.IsType<AuthenticatedUserRepository>(IoC.Get<IAuthenticatedUserRepository>());
+            Assert.Same(IoC.Get<IAuthenticatedUserRepository>(), IoC.Get<IAuthenticatedUserRepository>());
             Assert.Same(IoC.Get<IAccessRulesManager>(), IoC.Get<IAccessRulesManager>());
             Assert.NotSame(IoC.Get<IAuthenticatedUser>(), IoC.Get<IAuthenticatedUser>());
             Assert.IsType<CmsVideosDataProvider>(IoC.Get<IVideosDataProvider>());

@@ -154,10 +154,11 @@ namespace Privozo.Xbox.XboxApplication.Initialization
 
 		static void RegisterKnowTypes()
 		{
-			// RegisterKnowTypes runs after RegisterGlobalTypes, so this list maps
-			// IAuthenticatedUserRepository again, by type.
+			// RegisterKnowTypes runs after RegisterGlobalTypes, which has already mapped
+			// IAuthenticatedUserRepository to its shared instance; that mapping is kept.
 			IoC.Register<IAuthenticatedUser, AuthenticatedUser>();
-			IoC.Register<IAuthenticatedUserRepository, AuthenticatedUserRepository>();
+			if (!IoC.IsRegistered(typeof(IAuthenticatedUserRepository)))
+				IoC.Register<IAuthenticatedUserRepository, AuthenticatedUserRepository>();
 			IoC.Register<IAuthenticationProvider, CmsAuthenticationProvider>();
 			IoC.Register<IEpisodeDataProvider, CmsEpisodeDataProvider>();
 			IoC.Register<IInvoiceProvider, CmsInvoiceProvider>();
