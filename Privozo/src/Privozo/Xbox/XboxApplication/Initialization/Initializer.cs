@@ -152,9 +152,9 @@ namespace Privozo.Xbox.XboxApplication.Initialization
             StartService(serviceVuiViewService);
 		}
 
-		static void RegisterKnowTypes()
+		static void RegisterKnownTypes()
 		{
-			// RegisterKnowTypes runs after RegisterGlobalTypes, which has already mapped
+			// RegisterKnownTypes runs after RegisterGlobalTypes, which has already mapped
 			// IAuthenticatedUserRepository to its shared instance; that mapping is kept.
 			IoC.Register<IAuthenticatedUser, AuthenticatedUser>();
 			if (!IoC.IsRegistered(typeof(IAuthenticatedUserRepository)))
@@ -173,7 +173,7 @@ namespace Privozo.Xbox.XboxApplication.Initialization
 			IoC.Register<IPrivozoBroadcastPresenceDialogProvider, PrivozoBroadcastPresenceDialogProvider>();
 			IoC.Register<IPrivozoContentRootModel, Services.Cms.Models.Root.PrivozoCmsBaseRootModel>();
 			IoC.Register<IXBLServicesProvider, XBLServicesProvider>();
-			IoC.Register<IXboxAuthTokenRequestMaker, Services.XboxAuthorization.XboxAuthTokenRequestMaker>();
+			IoC.Register<IXboxAuthTokenRequestMaker, XboxAuthTokenRequestMaker>();
 
 			IoC.RegisterAsSingleton<IAccessRulesManager, AccessRulesManager>();
 			IoC.RegisterAsSingleton<IAdvertisementProvider, UACAdvertisementProvider>();
@@ -204,8 +204,7 @@ namespace Privozo.Xbox.XboxApplication.Initialization
 		{
 			// The `as` cast gives null for a type that does not implement IAppService; that null
 			// is still registered and returned.
-			object serviceObject = IoC.Get(serviceType);
-			var appService = serviceObject as IAppService;
+			var appService = IoC.Get(serviceType) as IAppService;
 
 			RegisterServiceObject(serviceType, appService);
 
@@ -258,7 +257,7 @@ namespace Privozo.Xbox.XboxApplication.Initialization
 			IoC.DeclareInit();
 
 			RegisterGlobalTypes();
-			RegisterKnowTypes();
+			RegisterKnownTypes();
 			RegisterKnownServices();
 
 			IoC.DeclareReady();
