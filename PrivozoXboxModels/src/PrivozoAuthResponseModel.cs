@@ -5,7 +5,7 @@ namespace Privozo.Xbox.Models
     /// <summary>
     /// OptIn: only members marked JsonProperty are read or written.
     /// </summary>
-    [JsonObjectAttribute(Newtonsoft.Json.MemberSerialization.OptIn)]
+    [JsonObject(MemberSerialization.OptIn)]
     public abstract class PrivozoAuthResponseModel : CoreModel
     {
         [JsonProperty]

@@ -5,7 +5,7 @@ namespace Privozo.Xbox.Models
     /// <summary>
     /// OptIn with no JsonProperty members here, so subclasses must declare what JSON is read.
     /// </summary>
-    [JsonObjectAttribute(Newtonsoft.Json.MemberSerialization.OptIn)]
+    [JsonObject(MemberSerialization.OptIn)]
     public abstract class PrivozoAuthRootResponseModel : CoreModel
     {
         [JsonIgnore]

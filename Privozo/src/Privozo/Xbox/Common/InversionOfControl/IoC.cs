@@ -36,7 +36,7 @@ namespace Privozo.Xbox.Common.InversionOfControl
 
 		public static void Register<T>(T instance)
 		{
-			Register(typeof(T), (object)instance);
+			Register(typeof(T), instance);
 		}
 
 		/// <summary>
